@@ -1,0 +1,16 @@
+namespace ICSharpCode.SharpZipLib.Src.Core
+{
+    internal interface IScanner
+    {
+        // Events
+        event MatchHandler Match;
+
+        // Methods
+        void Scan();
+    }
+
+    /// <summary>
+    /// Receives the raising scanner and the matched item, typed only as object.
+    /// </summary>
+    internal delegate void MatchHandler(IScanner scanner, object instance);
+}
