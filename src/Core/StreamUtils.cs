@@ -1,5 +1,7 @@
 namespace ICSharpCode.SharpZipLib.Core
 {
+    using System;
+
     /// <summary>
     /// Directory and file failures share ScanFailureEventArgs; only the delegate type tells them
     /// apart.
@@ -11,4 +13,16 @@ namespace ICSharpCode.SharpZipLib.Core
     internal delegate void ProcessDirectoryDelegate(object sender, DirectoryEventArgs e);
 
     internal delegate void ProcessFileDelegate(object sender, ScanEventArgs e);
+
+    internal class ScanEventArgs : EventArgs
+    {
+    }
+
+    internal class DirectoryEventArgs : ScanEventArgs
+    {
+    }
+
+    internal class ScanFailureEventArgs : EventArgs
+    {
+    }
 }
