@@ -9,7 +9,6 @@ namespace ICSharpCode.SharpZipLib
     /// </summary>
     internal static class FpExcelResource
     {
-        // Fields
         public static LocalizationResourceManager ExceptionStrings = new LocalizationResourceManager("ExceptionStrings", typeof(FpExcelResource).GetTypeInfo().Assembly);
     }
 }

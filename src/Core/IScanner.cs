@@ -2,10 +2,8 @@ namespace ICSharpCode.SharpZipLib.Src.Core
 {
     internal interface IScanner
     {
-        // Events
         event MatchHandler Match;
 
-        // Methods
         void Scan();
     }
 
